@@ -1,0 +1,127 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using callGoods;
+using DevExpress.XtraGrid.Views.Grid;
+using PosCommons.UI;
+using Xunit;
+
+namespace CallGoods.Tests
+{
+    /// <summary>The dialogs of the ordering screen, each with a real CallGoods as its owner.</summary>
+    public class OrderScreenTests : IDisposable
+    {
+        public OrderScreenTests()
+        {
+            MessageDialog.testReply = DialogResult.OK;
+            MessageDialog.lastText = null;
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        }
+
+        private static ConfirmNum changeQuantity(callGoods.CallGoods screen, string keys)
+        {
+            ConfirmNum dialog = new ConfirmNum();
+            dialog.Show(screen);
+            Ui.pump();
+            Ui.click(dialog, "simpleButtonClear");
+            foreach (char key in keys)
+                Ui.click(dialog, key == '.' ? "simpleButtonPoint" : "simpleButton" + key);
+            Ui.click(dialog, "simpleButtonOK");
+            return dialog;
+        }
+
+        [Fact]
+        public void ConfirmNum_KeypadQuantityReachesTheLineItsLabelsAndTheTotal()
+        {
+            callGoods.CallGoods screen = Ui.orderScreen(Ui.line("10001", 5, 3), Ui.line("10002", 2, 1.5m));
+            screen.gvData.FocusedRowHandle = 1;
+
+            ConfirmNum dialog = changeQuantity(screen, "12.5");
+
+            Assert.Equal(12.5m, screen.proList[1].quantity);
+            Assert.Equal("12.5", screen.label_pro_quantity.Text);
+            Assert.Equal("18.75", screen.label_pro_amount.Text);
+            Assert.Equal("17.5", screen.label_callCount.Text);
+            Assert.True(dialog.IsDisposed);
+        }
+
+        [Fact]
+        public void ConfirmNum_InvalidQuantityShowsItsMessageAndLeavesTheLine()
+        {
+            callGoods.CallGoods screen = Ui.orderScreen(Ui.line("10001", 5, 3));
+            foreach (var entry in new[] { Tuple.Create("1.2.3", "输入数量不合法！"), Tuple.Create("100000", "最大数量不能超过99999！") })
+            {
+                ConfirmNum dialog = changeQuantity(screen, entry.Item1);
+                Assert.Equal(entry.Item2, MessageDialog.lastText);
+                Assert.Equal(5, screen.proList[0].quantity);
+                Assert.False(dialog.IsDisposed);
+                dialog.Close();
+            }
+        }
+
+        [Fact]
+        public void VerificationWin_OnlyTheCodeShownConfirmsOrderingNothing()
+        {
+            callGoods.CallGoods screen = Ui.orderScreen();
+            VerificationWin win = new VerificationWin(screen);
+            win.Show();
+            Ui.pump();
+            DigitalKeyboard_small_ keypad = Ui.find<DigitalKeyboard_small_>(win, "digitalKeyboard_small_1");
+            Action<string> type = digits =>
+            {
+                foreach (char digit in digits)
+                    Ui.click((Control)typeof(DigitalKeyboard_small_).GetField("Num" + digit).GetValue(keypad));
+            };
+
+            Ui.click(keypad.Confirm);
+            Assert.Equal("请输入验证码！", MessageDialog.lastText);
+
+            string code = Ui.find<Label>(win, "label4").Text;
+            type(code + "0");
+            Ui.click(keypad.Confirm);
+            Assert.Equal("验证码有误，请重新输入！", MessageDialog.lastText);
+            Assert.False(screen.isNotCall);
+
+            Ui.click(keypad.Empty);
+            type(code);
+            Ui.click(keypad.Confirm);
+            Assert.True(screen.isNotCall);
+            Assert.True(win.IsDisposed);
+        }
+
+        [Fact]
+        public void ProductQuery_ListsTheOrdersProductsFindsOneAndMovesTheOrdersFocus()
+        {
+            callGoods.CallGoods screen = Ui.orderScreen(Ui.line("10001", 1, 3), Ui.line("10002", 1, 2.5m), Ui.line("20001", 1, 6.5m));
+            ProductQuery query = ProductQuery.getInstance();
+            query.Owner = screen;
+            query.Show();
+            Ui.pump();
+            GridView found = Ui.grid(query);
+            Assert.Equal(3, found.RowCount);
+            Assert.Equal("雪碧", found.GetRowCellValue(1, "productName"));
+            Assert.Equal("3", Ui.find<Label>(query, "label3").Text);
+
+            Ui.click(query, "btn_S");
+            Ui.click(query, "btn_P");
+            Ui.click(query, "simpleButton_query");
+            Assert.Equal(2, found.FocusedRowHandle);
+
+            Ui.click(query, "btn_clear");
+            foreach (char digit in "10002")
+                Ui.click(query, "btn_" + digit);
+            Ui.click(query, "simpleButton_query");
+            Assert.Equal(1, found.FocusedRowHandle);
+
+            Ui.click(query, "simpleButton_confirm");
+            Assert.Equal(1, screen.gvData.FocusedRowHandle);
+            Assert.Equal("2.5", screen.label__pro_price.Text);
+            Assert.False(query.Visible);
+        }
+    }
+}
