@@ -72,23 +72,18 @@ namespace CallGoods.Tests
             win.Show();
             Ui.pump();
             DigitalKeyboard_small_ keypad = Ui.find<DigitalKeyboard_small_>(win, "digitalKeyboard_small_1");
-            Action<string> type = digits =>
-            {
-                foreach (char digit in digits)
-                    Ui.click((Control)typeof(DigitalKeyboard_small_).GetField("Num" + digit).GetValue(keypad));
-            };
 
             Ui.click(keypad.Confirm);
             Assert.Equal("请输入验证码！", MessageDialog.lastText);
 
             string code = Ui.find<Label>(win, "label4").Text;
-            type(code + "0");
+            Ui.type(keypad, code + "0");
             Ui.click(keypad.Confirm);
             Assert.Equal("验证码有误，请重新输入！", MessageDialog.lastText);
             Assert.False(screen.isNotCall);
 
             Ui.click(keypad.Empty);
-            type(code);
+            Ui.type(keypad, code);
             Ui.click(keypad.Confirm);
             Assert.True(screen.isNotCall);
             Assert.True(win.IsDisposed);

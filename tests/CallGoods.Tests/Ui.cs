@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using PosCommons.Model.CallGoodsModel;
+using PosCommons.UI;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -44,6 +45,13 @@ namespace CallGoods.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        /// <summary>Digits typed on the small keypad.</summary>
+        public static void type(DigitalKeyboard_small_ keypad, string digits)
+        {
+            foreach (char digit in digits)
+                click((Control)typeof(DigitalKeyboard_small_).GetField("Num" + digit).GetValue(keypad));
         }
 
         /// <summary>An ordering screen with no head office behind it, holding the given lines.</summary>
