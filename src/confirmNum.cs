@@ -94,10 +94,9 @@ namespace callGoods
                 if (list[selectRow].quantity.ToString().Length > 0)
                 {
                     num = textBox_num.Text;
-                    // This only checks that the first character is a digit, and the count below
-                    // only limits the number of points. Any other text still reaches
-                    // decimal.Parse, which throws on it.
-                    System.Text.RegularExpressions.Regex reg1 = new System.Text.RegularExpressions.Regex(@"^[0-9]");
+                    // The text must start with a digit and hold only digits and points, and the
+                    // count below limits the points to one, so only a number reaches decimal.Parse.
+                    System.Text.RegularExpressions.Regex reg1 = new System.Text.RegularExpressions.Regex(@"^[0-9][0-9.]*$");
                     int pointCount = num.Split('.').Length;
 
                     // Split('.') gives one part more than the number of points, so a value above 2
@@ -154,6 +153,7 @@ namespace callGoods
             // List<ReplenishmentItemDetail>. It also needs at least one selected row, or indexing
             // [0] throws.
             CallGoods call_goods = (CallGoods)this.Owner;
+            call_goods.gvData.RowStyle += gvData_RowStyle;
             List<ReplenishmentItemDetail> list = (List<ReplenishmentItemDetail>)call_goods.gcData.DataSource;
             int selectRow = 0;
             selectRow = call_goods.gvData.GetSelectedRows()[0];

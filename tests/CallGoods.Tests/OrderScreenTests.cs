@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using callGoods;
@@ -30,7 +31,16 @@ namespace CallGoods.Tests
             Ui.pump();
             Ui.click(dialog, "simpleButtonClear");
             foreach (char key in keys)
-                Ui.click(dialog, key == '.' ? "simpleButtonPoint" : "simpleButton" + key);
+            {
+                if (char.IsLetter(key))
+                {
+                    // Typed on a keyboard: the keypad has no letters.
+                    SendKeys.Send(key.ToString());
+                    Ui.pump();
+                }
+                else
+                    Ui.click(dialog, key == '.' ? "simpleButtonPoint" : "simpleButton" + key);
+            }
             Ui.click(dialog, "simpleButtonOK");
             return dialog;
         }
@@ -48,13 +58,17 @@ namespace CallGoods.Tests
             Assert.Equal("18.75", screen.label_pro_amount.Text);
             Assert.Equal("17.5", screen.label_callCount.Text);
             Assert.True(dialog.IsDisposed);
+            // The edited row is the one painted.
+            DataGridViewRowCollection rows = ((DataGridView)screen.gcData.Controls[0]).Rows;
+            Assert.Equal(Color.FromArgb(192, 255, 192).ToArgb(), rows[1].DefaultCellStyle.BackColor.ToArgb());
+            Assert.NotEqual(Color.FromArgb(192, 255, 192).ToArgb(), rows[0].DefaultCellStyle.BackColor.ToArgb());
         }
 
         [Fact]
         public void ConfirmNum_InvalidQuantityShowsItsMessageAndLeavesTheLine()
         {
             callGoods.CallGoods screen = Ui.orderScreen(Ui.line("10001", 5, 3));
-            foreach (var entry in new[] { Tuple.Create("1.2.3", "输入数量不合法！"), Tuple.Create("100000", "最大数量不能超过99999！") })
+            foreach (var entry in new[] { Tuple.Create("1.2.3", "输入数量不合法！"), Tuple.Create("1a", "输入数量不合法！"), Tuple.Create("100000", "最大数量不能超过99999！") })
             {
                 ConfirmNum dialog = changeQuantity(screen, entry.Item1);
                 Assert.Equal(entry.Item2, MessageDialog.lastText);
