@@ -132,5 +132,29 @@ namespace CallGoods.Tests
             Assert.Equal("2.5", screen.label__pro_price.Text);
             Assert.False(query.Visible);
         }
+
+        [Fact]
+        public void ProductQuery_PagesBySixAndStaysOpenWithAutoCloseOff()
+        {
+            callGoods.CallGoods screen = Ui.orderScreen("10001 10002 10003 10004 10005 10006 10007 10008".Split(' ').Select(id => Ui.line(id, 1, 3)).ToArray());
+            ProductQuery query = ProductQuery.getInstance();
+            query.Owner = screen;
+            query.Show();
+            Ui.pump();
+            GridView found = Ui.grid(query);
+
+            Ui.click(query, "itemDown");
+            Assert.Equal(7, found.FocusedRowHandle);
+            Ui.click(query, "itemDown");
+            Assert.Equal(7, found.FocusedRowHandle);
+            Ui.click(query, "itemUp");
+            Assert.Equal(0, found.FocusedRowHandle);
+
+            Ui.click(query, "simpleButton_shutdown");
+            Ui.click(query, "itemDown");
+            Ui.click(query, "simpleButton_confirm");
+            Assert.Equal(7, screen.gvData.FocusedRowHandle);
+            Assert.True(query.Visible);
+        }
     }
 }
