@@ -20,8 +20,7 @@ namespace CallGoods.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
+            Ui.closeAll();
         }
 
         private static ConfirmNum changeQuantity(callGoods.CallGoods screen, string keys)
@@ -107,10 +106,8 @@ namespace CallGoods.Tests
         public void ProductQuery_ListsTheOrdersProductsFindsOneAndMovesTheOrdersFocus()
         {
             callGoods.CallGoods screen = Ui.orderScreen(Ui.line("10001", 1, 3), Ui.line("10002", 1, 2.5m), Ui.line("20001", 1, 6.5m));
+            Ui.click(screen, "btn_query");
             ProductQuery query = ProductQuery.getInstance();
-            query.Owner = screen;
-            query.Show();
-            Ui.pump();
             GridView found = Ui.grid(query);
             Assert.Equal(3, found.RowCount);
             Assert.Equal("雪碧", found.GetRowCellValue(1, "productName"));
@@ -137,10 +134,8 @@ namespace CallGoods.Tests
         public void ProductQuery_PagesBySixAndStaysOpenWithAutoCloseOff()
         {
             callGoods.CallGoods screen = Ui.orderScreen("10001 10002 10003 10004 10005 10006 10007 10008".Split(' ').Select(id => Ui.line(id, 1, 3)).ToArray());
+            Ui.click(screen, "btn_query");
             ProductQuery query = ProductQuery.getInstance();
-            query.Owner = screen;
-            query.Show();
-            Ui.pump();
             GridView found = Ui.grid(query);
 
             Ui.click(query, "itemDown");

@@ -51,8 +51,7 @@ namespace CallGoods.Tests
 
         public void Dispose()
         {
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                form.Dispose();
+            Ui.closeAll();
         }
 
         private CallGoodsConfig openSetup()

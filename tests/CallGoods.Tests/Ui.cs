@@ -1,5 +1,5 @@
 using System;
-using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -45,6 +45,12 @@ namespace CallGoods.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        public static void closeAll()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
         }
 
         /// <summary>Digits typed on the small keypad.</summary>
