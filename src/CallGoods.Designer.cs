@@ -5,6 +5,10 @@ namespace callGoods
         private System.ComponentModel.IContainer components = null;
         protected override void Dispose(bool disposing)
         {
+            // The forms that this screen owns (the product search) go with it, as Windows Forms does on .NET.
+            if (disposing)
+                foreach (System.Windows.Forms.Form owned in OwnedForms)
+                    owned.Dispose();
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -131,6 +131,24 @@ namespace CallGoods.Tests
         }
 
         [Fact]
+        public void ProductQuery_OnALaterOrderListsThatOrdersProducts()
+        {
+            callGoods.CallGoods first = Ui.orderScreen(Ui.line("10001", 1, 3), Ui.line("10002", 1, 3));
+            Ui.click(first, "btn_query");
+            Ui.click(first, "btn_return");
+
+            callGoods.CallGoods second = Ui.orderScreen(Ui.line("30001", 1, 9.9m), Ui.line("30002", 1, 15));
+            Ui.click(second, "btn_query");
+            ProductQuery query = ProductQuery.getInstance();
+            GridView found = Ui.grid(query);
+            Assert.True(query.Visible);
+            Assert.Equal(new object[] { "纸巾", "牙膏" }, new[] { found.GetRowCellValue(0, "productName"), found.GetRowCellValue(1, "productName") });
+            found.FocusedRowHandle = 1;
+            Ui.click(query, "simpleButton_confirm");
+            Assert.Equal(1, second.gvData.FocusedRowHandle);
+        }
+
+        [Fact]
         public void ProductQuery_PagesBySixAndStaysOpenWithAutoCloseOff()
         {
             callGoods.CallGoods screen = Ui.orderScreen("10001 10002 10003 10004 10005 10006 10007 10008".Split(' ').Select(id => Ui.line(id, 1, 3)).ToArray());
