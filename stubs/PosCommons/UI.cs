@@ -27,10 +27,24 @@ namespace PosCommons.UI
         {
             lastText = text;
             if (testReply != null) return testReply.Value;
-            MessageBoxIcon icon = style == MessageDialogStyle.Question ? MessageBoxIcon.Question
-                : style == MessageDialogStyle.Information ? MessageBoxIcon.Information
-                : style == MessageDialogStyle.Default ? MessageBoxIcon.None : MessageBoxIcon.Error;
-            return MessageBox.Show(text, title, style == MessageDialogStyle.Question ? MessageBoxButtons.OKCancel : MessageBoxButtons.OK, icon);
+            // Its own box, disposed once answered: under Mono a MessageBox is left to the finalizer,
+            // which may lay out its owner after the owner's fonts are gone, and kill the program.
+            using (Form box = new Form { Text = title, ClientSize = new Size(320, 130), FormBorderStyle = FormBorderStyle.FixedDialog,
+                StartPosition = FormStartPosition.CenterScreen, MaximizeBox = false, MinimizeBox = false, ShowInTaskbar = false })
+            {
+                box.Controls.Add(new Label { Text = text, Bounds = new Rectangle(10, 10, 300, 70), TextAlign = ContentAlignment.MiddleCenter });
+                box.AcceptButton = answer(box, "确定", DialogResult.OK, style == MessageDialogStyle.Question ? 70 : 120);
+                if (style == MessageDialogStyle.Question)
+                    box.CancelButton = answer(box, "取消", DialogResult.Cancel, 170);
+                return box.ShowDialog();
+            }
+        }
+
+        private static Button answer(Form box, string text, DialogResult reply, int left)
+        {
+            Button button = new Button { Text = text, DialogResult = reply, Bounds = new Rectangle(left, 90, 80, 30) };
+            box.Controls.Add(button);
+            return button;
         }
     }
 
