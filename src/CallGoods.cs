@@ -86,7 +86,7 @@ namespace callGoods
             label_pro_unity.Text = Convert.ToString(gvData.GetRowCellValue(row, "saleUnit"));
             label_pro_quantity.Text = Convert.ToString(gvData.GetRowCellValue(row, "quantity"));
             label__pro_price.Text = Convert.ToString(gvData.GetRowCellValue(row, "price"));
-            label_pro_amount.Text = Convert.ToString(gvData.GetRowCellValue(row, "saleAmount"));
+            label_pro_amount.Text = String.Format("{0:C}", gvData.GetRowCellValue(row, "saleAmount"));
             label_inventory.Text = Convert.ToString(gvData.GetRowCellValue(row, "availableQuantity"));
             label_callCount.Text = callGoodsNum.SummaryText;
         }

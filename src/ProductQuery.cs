@@ -122,18 +122,19 @@ namespace callGoods
 
         private void simpleButton_query_Click(object sender, EventArgs e)
         {
-            // The loop does not stop at a match, so the last matching row wins. An exact product
-            // code match at a lower index is overridden by any later mnemonic match.
+            // An exact product code match ends the search; otherwise the last row whose mnemonic
+            // holds the text wins.
             for (int i = 0; i < proList.Count; i++)
             {
                 if (textBox1.Text == proList[i].productId.ToString())
                 {
                     gvData.FocusedRowHandle = i;
+                    break;
                 }
-                else if (proList[i].mnemonicCode != null)
+                else if (proList[i].mnemonicCode != null && textBox1.Text.Length > 0)
                 {
                     // The mnemonic check is case-sensitive and uses Contains. An empty search text
-                    // matches every row that has a mnemonic.
+                    // moves nothing.
                     if (proList[i].mnemonicCode.Contains(textBox1.Text))
                     {
                         gvData.FocusedRowHandle = i;
@@ -146,7 +147,9 @@ namespace callGoods
         {
             CallGoods frm = base.Owner as CallGoods;
             Int32 gvIndex = 0;
-            // GetSelectedRows is indexed without a check, so this needs at least one selected row.
+            // With no selected row, e.g. an order with no lines, there is nothing to confirm.
+            if (gvData.GetSelectedRows().Length == 0)
+                return;
             gvIndex = gvData.GetSelectedRows()[0];
             // The row index is applied to the owner's grid, so both grids must list the same
             // products in the same order.

@@ -134,7 +134,7 @@ namespace callGoods
                 // "" and decimal.Parse throws here.
                 call_goods.label_pro_quantity.Text = Math.Round(decimal.Parse(num), 2).ToString();
                 call_goods.label__pro_price.Text = call_goods.gvData.GetRowCellValue(call_goods.gvData.FocusedRowHandle, "price") == null ? "" : call_goods.gvData.GetRowCellValue(call_goods.gvData.FocusedRowHandle, "price").ToString();          
-                call_goods.label_pro_amount.Text = call_goods.gvData.GetRowCellValue(call_goods.gvData.FocusedRowHandle, "saleAmount") == null ? "" : String.Format("{0:C}", call_goods.gvData.GetRowCellValue(call_goods.gvData.FocusedRowHandle, "saleAmount").ToString());
+                call_goods.label_pro_amount.Text = call_goods.gvData.GetRowCellValue(call_goods.gvData.FocusedRowHandle, "saleAmount") == null ? "" : String.Format("{0:C}", call_goods.gvData.GetRowCellValue(call_goods.gvData.FocusedRowHandle, "saleAmount"));
                 call_goods.label_inventory.Text = call_goods.gvData.GetRowCellValue(call_goods.gvData.FocusedRowHandle, "availableQuantity") == null ? "" : call_goods.gvData.GetRowCellValue(call_goods.gvData.FocusedRowHandle, "availableQuantity").ToString();
             }
             // The total is read from callGoodsNum's summary text after the data source is

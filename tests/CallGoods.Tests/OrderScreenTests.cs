@@ -54,7 +54,7 @@ namespace CallGoods.Tests
 
             Assert.Equal(12.5m, screen.proList[1].quantity);
             Assert.Equal("12.5", screen.label_pro_quantity.Text);
-            Assert.Equal("18.75", screen.label_pro_amount.Text);
+            Assert.Equal(String.Format("{0:C}", 18.75m), screen.label_pro_amount.Text);
             Assert.Equal("17.5", screen.label_callCount.Text);
             Assert.True(dialog.IsDisposed);
             // The edited row is the one painted.
@@ -133,8 +133,11 @@ namespace CallGoods.Tests
         [Fact]
         public void ProductQuery_OnALaterOrderListsThatOrdersProducts()
         {
-            callGoods.CallGoods first = Ui.orderScreen(Ui.line("10001", 1, 3), Ui.line("10002", 1, 3));
+            // The first order has no lines: its search lists nothing, and 确认 there moves nothing.
+            callGoods.CallGoods first = Ui.orderScreen();
             Ui.click(first, "btn_query");
+            Ui.click(ProductQuery.getInstance(), "simpleButton_confirm");
+            Assert.True(ProductQuery.getInstance().Visible);
             Ui.click(first, "btn_return");
 
             callGoods.CallGoods second = Ui.orderScreen(Ui.line("30001", 1, 9.9m), Ui.line("30002", 1, 15));
