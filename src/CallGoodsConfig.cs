@@ -160,12 +160,12 @@ namespace callGoods
             {
                 // A missing or zero saleDate leaves the window as it was from an earlier pick, or
                 // empty if there was none.
-                int previousDay = path.saleDate ?? 0;
-                if (previousDay > 0)
+                int saleDays = path.saleDate ?? 0;
+                if (saleDays > 0)
                 {
-                    // This is a window of previousDay days that ends today. For a saleDate of 7
+                    // This is a window of saleDays days that ends today. For a saleDate of 7
                     // and today D, the window starts on D-6 and ends on D.
-                    dateTime_start = DateTime.Now.AddDays(1).AddDays(-previousDay).ToString("yyyy-MM-dd");
+                    dateTime_start = DateTime.Now.AddDays(1).AddDays(-saleDays).ToString("yyyy-MM-dd");
                     dateTime_end = DateTime.Now.ToString("yyyy-MM-dd");
                 }
                 // A missing maximum is passed on as the text "0", not as an empty string.
@@ -199,8 +199,8 @@ namespace callGoods
             {
                 // This screen passes itself to CallGoods, which reads the public fields set above.
                 // All of them must be filled in before this point.
-                CallGoods ala = new CallGoods(this);
-                ala.Show();
+                CallGoods callGoods = new CallGoods(this);
+                callGoods.Show();
                 // The main form is hidden and the ordering screen is shown as its own window.
                 // simpleButton1 loads it into the main form's panel instead.
                 FormBase.Hide();
@@ -335,8 +335,8 @@ namespace callGoods
             }
             else
             {
-                CallGoods ala = new CallGoods(this);
-                FormBase.LoadFormToPanel(ala);
+                CallGoods callGoods = new CallGoods(this);
+                FormBase.LoadFormToPanel(callGoods);
             }
         }
 

@@ -172,13 +172,13 @@ namespace callGoods
             proList = new List<CallGoodsProduct>();
 
             var callGoodsFrom = base.Owner as CallGoods;
-            DataBase call = new DataBase();
+            DataBase db = new DataBase();
             for (int i = 0; i < callGoodsFrom.proList.Count; i++)
             {
                 string eSql = "SELECT * FROM PRODUCT WHERE PRODUCT_ID = '" + Convert.ToString(callGoodsFrom.proList[i].productId).Replace("'", "''") + "'";
                 // Each product is looked up one at a time. The list length matches the owner's
                 // only if every ID returns exactly one row.
-                proList.AddRange(call.getModelList<CallGoodsProduct>(eSql));
+                proList.AddRange(db.getModelList<CallGoodsProduct>(eSql));
             }
             gcData.DataSource = proList;
             label3.Text = proList.Count.ToString();

@@ -14,15 +14,15 @@ namespace callGoods
         public void showCallGoodsConfig(BaseMainForm frm) {
             // CallGoodsConfig.getInstance supplies the window, so repeated calls may reuse one
             // config form rather than open a second.
-            CallGoodsConfig height = CallGoodsConfig.getInstance(frm);
-            height.TopLevel = true;
-            height.TopMost = false;
-            height.ControlBox = false;
-            height.Location = new System.Drawing.Point(0, 0);
-            height.Dock = DockStyle.Fill;
-            height.ShowIcon = false;
-            height.ShowInTaskbar = false;
-            height.Show();
+            CallGoodsConfig callGoodsConfig = CallGoodsConfig.getInstance(frm);
+            callGoodsConfig.TopLevel = true;
+            callGoodsConfig.TopMost = false;
+            callGoodsConfig.ControlBox = false;
+            callGoodsConfig.Location = new System.Drawing.Point(0, 0);
+            callGoodsConfig.Dock = DockStyle.Fill;
+            callGoodsConfig.ShowIcon = false;
+            callGoodsConfig.ShowInTaskbar = false;
+            callGoodsConfig.Show();
             // The main form is only hidden, not closed, so it stays available to show again once
             // the config window is done.
             frm.Visible = false;

@@ -25,9 +25,9 @@ namespace callGoods
         public VerificationWin(CallGoods form) {
             this.InitializeComponent();
             this.callGoods = form;
-            Random height = new Random();
+            Random random = new Random();
             // The upper bound is exclusive, so the code is always four digits from 1000 to 9998.
-            int num = height.Next(1000, 9999);
+            int num = random.Next(1000, 9999);
             this.label4.Text = num.ToString();
         }
 
