@@ -59,7 +59,7 @@ namespace callGoods
         {
             // Six rows per page. Example: 13 rows gives ceil(13 / 6.0) = 3 pages, and 0 rows gives
             // 0 pages, so neither branch runs.
-            int totalPage = (int)Math.Ceiling(Convert.ToDouble(gvData.RowCount) / Convert.ToDouble(6));//向上取整
+            int totalPage = (int)Math.Ceiling(gvData.RowCount / 6.0);//向上取整
             if (currentItemPage == totalPage)
             {
                 //已经到最后一页了，不需要再加了
@@ -146,11 +146,10 @@ namespace callGoods
         private void simpleButton_confirm_Click(object sender, EventArgs e)
         {
             CallGoods frm = base.Owner as CallGoods;
-            Int32 gvIndex = 0;
             // With no selected row, e.g. an order with no lines, there is nothing to confirm.
             if (gvData.GetSelectedRows().Length == 0)
                 return;
-            gvIndex = gvData.GetSelectedRows()[0];
+            Int32 gvIndex = gvData.GetSelectedRows()[0];
             // The row index is applied to the owner's grid, so both grids must list the same
             // products in the same order.
             frm.gvData.FocusedRowHandle = gvIndex;

@@ -12,7 +12,7 @@ namespace callGoods
     /// </summary>
     public class VerificationWin : Form
     {
-        private CallGoods callGoods = new CallGoods();
+        private CallGoods callGoods;
         private IContainer components = null;
         private Label Title;
         private Label label4;

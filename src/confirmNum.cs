@@ -155,8 +155,7 @@ namespace callGoods
             CallGoods call_goods = (CallGoods)this.Owner;
             call_goods.gvData.RowStyle += gvData_RowStyle;
             List<ReplenishmentItemDetail> list = (List<ReplenishmentItemDetail>)call_goods.gcData.DataSource;
-            int selectRow = 0;
-            selectRow = call_goods.gvData.GetSelectedRows()[0];
+            int selectRow = call_goods.gvData.GetSelectedRows()[0];
             label_productName.Text = list[selectRow].productName;
             label_productId.Text = list[selectRow].productId;
             textBox_num.Text = call_goods.gvData.GetRowCellValue(call_goods.gvData.FocusedRowHandle, "quantity").ToString();
